@@ -9,17 +9,17 @@ public class SlugcatStats {
         public static Name White = new Name { value = "White" }, Night = new Name { value = "Night" };
     }
 
-    public static string getSlugcatName(Name i) => On.SlugcatStats.getSlugcatName(n => n?.value, i);
+    public static string getSlugcatName(Name name) => On.SlugcatStats.getSlugcatName(n => n?.value, name);
 
-    public static bool HiddenOrUnplayableSlugcat(Name i) => On.SlugcatStats.HiddenOrUnplayableSlugcat(n => n == Name.Night, i);
+    public static bool HiddenOrUnplayableSlugcat(Name name) => On.SlugcatStats.HiddenOrUnplayableSlugcat(n => n == Name.Night, name);
 }
 
 namespace On {
     public static class SlugcatStats {
-        public delegate string orig_getSlugcatName(Name i);
-        public delegate bool orig_HiddenOrUnplayableSlugcat(Name i);
-        public static Func<orig_getSlugcatName, Name, string> getSlugcatName = (orig, i) => orig(i);
-        public static Func<orig_HiddenOrUnplayableSlugcat, Name, bool> HiddenOrUnplayableSlugcat = (orig, i) => orig(i);
+        public delegate string orig_getSlugcatName(Name name);
+        public delegate bool orig_HiddenOrUnplayableSlugcat(Name name);
+        public static Func<orig_getSlugcatName, Name, string> getSlugcatName = (orig, name) => orig(name);
+        public static Func<orig_HiddenOrUnplayableSlugcat, Name, bool> HiddenOrUnplayableSlugcat = (orig, name) => orig(name);
     }
 }
 
